@@ -1,0 +1,10 @@
+using System.Collections;
+
+public sealed class PageResult
+{
+	public ArrayList Emails;
+
+	public string SourceUrl;
+
+	public f Status;
+}
