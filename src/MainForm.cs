@@ -144,6 +144,16 @@ public sealed partial class MainForm : Form
 		InitializeComponent();
 	}
 
+	private void trackBar1_ValueChanged(object sender, System.EventArgs e)
+	{
+		label2.Text = trackBar1.Value.ToString();
+	}
+
+	private void trackBar2_ValueChanged(object sender, System.EventArgs e)
+	{
+		label4.Text = trackBar2.Value.ToString();
+	}
+
 	protected override void Dispose(bool disposing)
 	{
 		if (disposing && components != null)

@@ -1,0 +1,5 @@
+public enum f
+{
+	Success,
+	Failed
+}
