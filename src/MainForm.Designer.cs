@@ -196,6 +196,7 @@ public sealed partial class MainForm
 		this.button1.Name = "button1";
 		this.button1.Size = new System.Drawing.Size(80, 28);
 		this.button1.Text = "Start";
+		this.button1.Click += new System.EventHandler(this.button1_Click);
 		// 
 		// button2
 		// 
@@ -318,6 +319,7 @@ public sealed partial class MainForm
 		// timer
 		// 
 		this.timer.Interval = 500;
+		this.timer.Tick += new System.EventHandler(this.timer_Tick);
 		// 
 		// MainForm
 		// 

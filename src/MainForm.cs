@@ -1,5 +1,8 @@
+using System;
 using System.ComponentModel;
 using System.Collections;
+using System.Net;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
 
@@ -142,6 +145,181 @@ public sealed partial class MainForm : Form
 	public MainForm()
 	{
 		InitializeComponent();
+	}
+
+	private static readonly Regex emailPattern = new Regex(@"[A-Za-z0-9._%+-]+@[A-Za-z0-9.-]+\.[A-Za-z]{2,}");
+
+	private static readonly Regex linkPattern = new Regex(@"href\s*=\s*[""']?([^""'\s>#]+)", RegexOptions.IgnoreCase);
+
+	private void button1_Click(object sender, EventArgs e)
+	{
+		if (isRunning)
+		{
+			return;
+		}
+		urlList = textBox1.Lines;
+		threadCount = trackBar1.Value;
+		depth = trackBar2.Value;
+		visitedUrls.Clear();
+		urlQueue.Clear();
+		foundEmails.Clear();
+		emailList.Clear();
+		pageCount = 0;
+		currentUrl = string.Empty;
+		foreach (string url in urlList)
+		{
+			if (url.Trim().Length > 0)
+			{
+				urlQueue.Enqueue(new DictionaryEntry(url.Trim(), 0));
+			}
+		}
+		statusText = "Searching";
+		isRunning = true;
+		SearchState search = new SearchState();
+		lock (queueLock)
+		{
+			for (int i = 0; i < threadCount; i++)
+			{
+				Thread worker = new Thread(new ParameterizedThreadStart(Work));
+				worker.IsBackground = true;
+				workers.Add(worker, search);
+				worker.Start(search);
+			}
+		}
+		timer.Start();
+	}
+
+	private void Work(object state)
+	{
+		SearchState search = (SearchState)state;
+		ResultCallback callback = new ResultCallback(AddResult);
+		while (!search.Stopped)
+		{
+			DictionaryEntry entry = new DictionaryEntry();
+			lock (queueLock)
+			{
+				if (urlQueue.Count == 0 && activeCount == 0)
+				{
+					break;
+				}
+				if (!isPaused && urlQueue.Count > 0)
+				{
+					entry = (DictionaryEntry)urlQueue.Dequeue();
+					if (visitedUrls.Contains(entry.Key))
+					{
+						continue;
+					}
+					visitedUrls.Add(entry.Key, entry.Value);
+					currentUrl = (string)entry.Key;
+					activeCount++;
+				}
+			}
+			if (entry.Key == null)
+			{
+				Thread.Sleep(100);
+				continue;
+			}
+			try
+			{
+				callback(ScanPage((string)entry.Key, (int)entry.Value));
+			}
+			finally
+			{
+				lock (queueLock)
+				{
+					activeCount--;
+				}
+			}
+		}
+		lock (queueLock)
+		{
+			workers.Remove(Thread.CurrentThread);
+			if (workers.Count == 0)
+			{
+				isRunning = false;
+				statusText = "Finished";
+			}
+		}
+	}
+
+	private PageResult ScanPage(string url, int level)
+	{
+		PageResult result = new PageResult();
+		result.SourceUrl = url;
+		result.Emails = new ArrayList();
+		string page;
+		try
+		{
+			using (WebClient client = new WebClient())
+			{
+				page = encoding.GetString(client.DownloadData(url));
+			}
+		}
+		catch (Exception)
+		{
+			result.Status = f.Failed;
+			return result;
+		}
+		foreach (Match match in emailPattern.Matches(page))
+		{
+			result.Emails.Add(match.Value);
+		}
+		if (level < depth)
+		{
+			Uri pageUri = new Uri(url);
+			foreach (Match match in linkPattern.Matches(page))
+			{
+				Uri link;
+				if (Uri.TryCreate(pageUri, match.Groups[1].Value, out link) && (link.Scheme == Uri.UriSchemeHttp || link.Scheme == Uri.UriSchemeHttps))
+				{
+					lock (queueLock)
+					{
+						urlQueue.Enqueue(new DictionaryEntry(link.AbsoluteUri, level + 1));
+					}
+				}
+			}
+		}
+		return result;
+	}
+
+	private void AddResult(PageResult result)
+	{
+		lock (emailLock)
+		{
+			foreach (string email in result.Emails)
+			{
+				if (!foundEmails.Contains(email))
+				{
+					foundEmails.Add(email, result.SourceUrl);
+					emailList.Add(email);
+				}
+			}
+			pageCount++;
+		}
+	}
+
+	private void timer_Tick(object sender, EventArgs e)
+	{
+		lock (emailLock)
+		{
+			if (textBox2.Lines.Length != emailList.Count)
+			{
+				textBox2.Lines = (string[])emailList.ToArray(typeof(string));
+			}
+			statusLabel1.Text = "Pages: " + pageCount;
+			statusLabel2.Text = "E-mails: " + emailList.Count;
+		}
+		lock (queueLock)
+		{
+			statusLabel3.Text = "Threads: " + activeCount;
+			statusLabel4.Text = isRunning ? currentUrl : statusText;
+			progressBar.Maximum = pageCount + urlQueue.Count + activeCount;
+			progressBar.Value = pageCount;
+		}
+		if (!isRunning)
+		{
+			timer.Stop();
+		}
 	}
 
 	private void trackBar1_ValueChanged(object sender, System.EventArgs e)
