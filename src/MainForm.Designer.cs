@@ -204,6 +204,7 @@ public sealed partial class MainForm
 		this.button2.Name = "button2";
 		this.button2.Size = new System.Drawing.Size(80, 28);
 		this.button2.Text = "Pause";
+		this.button2.Click += new System.EventHandler(this.button2_Click);
 		// 
 		// button3
 		// 
@@ -211,6 +212,7 @@ public sealed partial class MainForm
 		this.button3.Name = "button3";
 		this.button3.Size = new System.Drawing.Size(80, 28);
 		this.button3.Text = "Stop";
+		this.button3.Click += new System.EventHandler(this.button3_Click);
 		// 
 		// button4
 		// 
@@ -218,6 +220,7 @@ public sealed partial class MainForm
 		this.button4.Name = "button4";
 		this.button4.Size = new System.Drawing.Size(80, 28);
 		this.button4.Text = "Save";
+		this.button4.Click += new System.EventHandler(this.button4_Click);
 		// 
 		// progressBar
 		// 
@@ -305,6 +308,7 @@ public sealed partial class MainForm
 		this.toolStripButton1.Name = "toolStripButton1";
 		this.toolStripButton1.Size = new System.Drawing.Size(35, 22);
 		this.toolStripButton1.Text = "Save";
+		this.toolStripButton1.Click += new System.EventHandler(this.button4_Click);
 		// 
 		// toolStripSeparator1
 		// 

@@ -166,6 +166,9 @@ public sealed partial class MainForm : Form
 		emailList.Clear();
 		pageCount = 0;
 		currentUrl = string.Empty;
+		stopRequested = false;
+		isPaused = false;
+		button2.Text = "Pause";
 		foreach (string url in urlList)
 		{
 			if (url.Trim().Length > 0)
@@ -237,7 +240,7 @@ public sealed partial class MainForm : Form
 			if (workers.Count == 0)
 			{
 				isRunning = false;
-				statusText = "Finished";
+				statusText = stopRequested ? "Stopped" : "Finished";
 			}
 		}
 	}
@@ -295,6 +298,40 @@ public sealed partial class MainForm : Form
 				}
 			}
 			pageCount++;
+		}
+	}
+
+	private void button2_Click(object sender, EventArgs e)
+	{
+		isPaused = !isPaused;
+		button2.Text = isPaused ? "Resume" : "Pause";
+	}
+
+	private void button3_Click(object sender, EventArgs e)
+	{
+		lock (queueLock)
+		{
+			stopRequested = true;
+			foreach (SearchState search in workers.Values)
+			{
+				search.Stopped = true;
+			}
+		}
+	}
+
+	private void button4_Click(object sender, EventArgs e)
+	{
+		if (saveFileDialog.ShowDialog(this) == DialogResult.OK)
+		{
+			SaveEmails();
+		}
+	}
+
+	private void SaveEmails()
+	{
+		lock (emailLock)
+		{
+			System.IO.File.WriteAllLines(saveFileDialog.FileName, (string[])emailList.ToArray(typeof(string)));
 		}
 	}
 

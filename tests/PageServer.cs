@@ -77,13 +77,18 @@ internal sealed class PageServer : IDisposable
 
 	public static void WaitFor(MainForm form, string status)
 	{
-		DateTime end = DateTime.Now.AddSeconds(30);
-		while (Status(form, 3) != status && DateTime.Now < end)
+		Pump(() => Status(form, 3) == status, 30);
+		Assert.Equal(status, Status(form, 3));
+	}
+
+	public static void Pump(Func<bool> done, double seconds)
+	{
+		DateTime end = DateTime.Now.AddSeconds(seconds);
+		while (!done() && DateTime.Now < end)
 		{
 			Application.DoEvents();
 			Thread.Sleep(20);
 		}
-		Assert.Equal(status, Status(form, 3));
 	}
 
 	public static string Status(MainForm form, int index)
