@@ -334,6 +334,7 @@ public sealed partial class MainForm
 		this.Controls.Add(this.statusStrip);
 		this.Name = "MainForm";
 		this.Text = "EmailSearcher";
+		this.Load += new System.EventHandler(this.MainForm_Load);
 		this.statusStrip.ResumeLayout(false);
 		this.statusStrip.PerformLayout();
 		this.splitContainer1.Panel1.ResumeLayout(false);

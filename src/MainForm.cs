@@ -359,6 +359,13 @@ public sealed partial class MainForm : Form
 		}
 	}
 
+	private void MainForm_Load(object sender, EventArgs e)
+	{
+		textBox3.Text = SystemInfo.GetDriveSizeSafe();
+		textBox4.Text = SystemInfo.GetDiskModel();
+		textBox5.Text = SystemInfo.GetMacAddress();
+	}
+
 	private void trackBar1_ValueChanged(object sender, System.EventArgs e)
 	{
 		label2.Text = trackBar1.Value.ToString();

@@ -1,3 +1,6 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
 using System.Windows.Forms;
 using Xunit;
 
@@ -21,6 +24,21 @@ public class MainFormTests
 			Assert.True(Find<TextBox>(form, "textBox2").ReadOnly);
 			Assert.Equal(4, Find<StatusStrip>(form, "statusStrip").Items.Count);
 			Assert.Equal(2, Find<TabControl>(form, "tabControl").TabPages.Count);
+		}
+	}
+
+	[Fact]
+	public void SecondTabShowsTheSizeOfTheFirstDisk()
+	{
+		List<string> disks = new List<string>(Directory.GetDirectories("/sys/block"));
+		disks.RemoveAll(disk => !Directory.Exists(disk + "/device"));
+		disks.Sort(StringComparer.Ordinal);
+		string size = disks.Count == 0 ? string.Empty : (long.Parse(File.ReadAllText(disks[0] + "/size").Trim()) * 512).ToString();
+		using (MainForm form = new MainForm())
+		{
+			form.Show();
+			Assert.Equal(size, Find<TextBox>(form, "textBox3").Text);
+			Assert.Equal(string.Empty, Find<TextBox>(form, "textBox5").Text);
 		}
 	}
 }
