@@ -176,7 +176,6 @@ public sealed partial class MainForm : Form
 				urlQueue.Enqueue(new DictionaryEntry(url.Trim(), 0));
 			}
 		}
-		statusText = "Searching";
 		isRunning = true;
 		SearchState search = new SearchState();
 		lock (queueLock)
@@ -250,12 +249,14 @@ public sealed partial class MainForm : Form
 		PageResult result = new PageResult();
 		result.SourceUrl = url;
 		result.Emails = new ArrayList();
+		Uri pageUri;
 		string page;
 		try
 		{
+			pageUri = new Uri(url);
 			using (WebClient client = new WebClient())
 			{
-				page = encoding.GetString(client.DownloadData(url));
+				page = encoding.GetString(client.DownloadData(pageUri));
 			}
 		}
 		catch (Exception)
@@ -269,7 +270,6 @@ public sealed partial class MainForm : Form
 		}
 		if (level < depth)
 		{
-			Uri pageUri = new Uri(url);
 			foreach (Match match in linkPattern.Matches(page))
 			{
 				Uri link;
