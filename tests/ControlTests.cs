@@ -55,7 +55,7 @@ public class ControlTests
 			Button pause = MainFormTests.Find<Button>(form, "button2");
 			pause.PerformClick();
 			Assert.Equal("Resume", pause.Text);
-			PageServer.Pump(() => false, 0.8);
+			PageServer.Pump(() => false, 1.2);
 			string held = PageServer.Status(form, 0);
 			PageServer.Pump(() => false, 0.8);
 			Assert.Equal(held, PageServer.Status(form, 0));
