@@ -169,11 +169,12 @@ public sealed partial class MainForm : Form
 		stopRequested = false;
 		isPaused = false;
 		button2.Text = "Pause";
-		foreach (string url in urlList)
+		foreach (string line in urlList)
 		{
-			if (url.Trim().Length > 0)
+			string url = line.Trim();
+			if (url.Length > 0)
 			{
-				urlQueue.Enqueue(new DictionaryEntry(url.Trim(), 0));
+				urlQueue.Enqueue(new DictionaryEntry(url, 0));
 			}
 		}
 		isRunning = true;

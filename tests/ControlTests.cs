@@ -19,10 +19,7 @@ public class ControlTests
 
 	private static void Start(MainForm form, PageServer server)
 	{
-		form.Show();
-		MainFormTests.Find<TextBox>(form, "textBox1").Text = server.Root + "0";
-		MainFormTests.Find<TrackBar>(form, "trackBar2").Value = 10;
-		MainFormTests.Find<Button>(form, "button1").PerformClick();
+		PageServer.Start(form, server.Root + "0", 5, 10);
 		PageServer.Pump(() => PageServer.Status(form, 0) != "Pages: 0", 10);
 	}
 

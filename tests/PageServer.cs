@@ -67,12 +67,17 @@ internal sealed class PageServer : IDisposable
 	// Starts a search from the form's own controls and pumps its messages until the status bar says it ended.
 	public static void Search(MainForm form, string urls, int threads, int depth)
 	{
+		Start(form, urls, threads, depth);
+		WaitFor(form, "Finished");
+	}
+
+	public static void Start(MainForm form, string urls, int threads, int depth)
+	{
 		form.Show();
 		MainFormTests.Find<TextBox>(form, "textBox1").Text = urls;
 		MainFormTests.Find<TrackBar>(form, "trackBar1").Value = threads;
 		MainFormTests.Find<TrackBar>(form, "trackBar2").Value = depth;
 		MainFormTests.Find<Button>(form, "button1").PerformClick();
-		WaitFor(form, "Finished");
 	}
 
 	public static void WaitFor(MainForm form, string status)
