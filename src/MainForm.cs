@@ -262,7 +262,7 @@ public sealed partial class MainForm : Form
 		}
 		catch (Exception)
 		{
-			result.Status = f.Failed;
+			result.Status = PageStatus.Failed;
 			return result;
 		}
 		foreach (Match match in emailPattern.Matches(page))

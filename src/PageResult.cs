@@ -6,5 +6,5 @@ public sealed class PageResult
 
 	public string SourceUrl;
 
-	public f Status;
+	public PageStatus Status;
 }

@@ -1,0 +1,5 @@
+public enum PageStatus
+{
+	Success,
+	Failed
+}

@@ -1,5 +1,0 @@
-public enum f
-{
-	Success,
-	Failed
-}
