@@ -24,7 +24,7 @@ internal static partial class StringDecoder
 
 	private static int entropy;
 
-	private static q callerFlags;
+	private static CallerFlags callerFlags;
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	static StringDecoder()
@@ -44,26 +44,26 @@ internal static partial class StringDecoder
 		if (type == typeof(RuntimeMethodHandle))
 		{
 			value ^= 807 + depth;
-			callerFlags |= q.RuntimeInvoked;
+			callerFlags |= CallerFlags.RuntimeInvoked;
 		}
 		else
 		{
 			if (type == null)
 			{
 				value ^= ~unchecked(-~-(-~~-~-~-37050));
-				callerFlags |= q.NoCaller;
+				callerFlags |= CallerFlags.NoCaller;
 			}
 			else
 			{
 				if (type.Assembly != typeof(StringDecoder).Assembly)
 				{
 					value ^= 724202217;
-					callerFlags |= q.ForeignCaller;
+					callerFlags |= CallerFlags.ForeignCaller;
 				}
 				else
 				{
 					value ^= unchecked(-~~-(-~-~~-24035)) - depth;
-					callerFlags |= q.OwnCaller;
+					callerFlags |= CallerFlags.OwnCaller;
 				}
 			}
 		}

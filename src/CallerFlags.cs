@@ -1,5 +1,5 @@
 [System.Flags]
-internal enum q
+internal enum CallerFlags
 {
 	RuntimeInvoked = 1,
 	NoCaller = 2,
