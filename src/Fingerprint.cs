@@ -151,7 +151,7 @@ internal static partial class Fingerprint
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static int ComputeChecksum()
 		{
-			return s.fr(GetTypeToken(typeof(ChecksumCalculator)), s.ft(s.fs(GetTypeToken(typeof(RuntimeHolder)), GetTypeToken(typeof(ModuleToken))), s.ft(GetTypeToken(typeof(SeedHolder)) ^ ~unchecked(-~-(-~~-~-692563405)), RuntimeHolder.fy())));
+			return Arithmetic.Xor(GetTypeToken(typeof(ChecksumCalculator)), Arithmetic.Multiply(Arithmetic.Add(GetTypeToken(typeof(RuntimeHolder)), GetTypeToken(typeof(ModuleToken))), Arithmetic.Multiply(GetTypeToken(typeof(SeedHolder)) ^ ~unchecked(-~-(-~~-~-692563405)), RuntimeHolder.fy())));
 		}
 	}
 }
