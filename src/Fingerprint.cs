@@ -21,7 +21,7 @@ internal static partial class Fingerprint
 		try
 		{
 			Monitor.Enter(keyState);
-			long key = keyState.fq();
+			long key = keyState.GetKey();
 			if (key == 0L)
 			{
 				Assembly executingAssembly = Assembly.GetExecutingAssembly();
@@ -47,7 +47,7 @@ internal static partial class Fingerprint
 				}
 				list.AddRange(Encoding.Unicode.GetBytes(assemblyName.Name));
 				int typeToken = Fingerprint.GetTypeToken(typeof(Fingerprint));
-				int moduleToken = ModuleToken.fu();
+				int moduleToken = ModuleToken.GetToken();
 				list.Add((byte)(typeToken >> 24));
 				list.Add((byte)(moduleToken >> 16));
 				list.Add((byte)(typeToken >> 8));
@@ -70,7 +70,7 @@ internal static partial class Fingerprint
 				hash += hash << 30;
 				key = (long)hash;
 				key ^= -7496785046122155261L;
-				keyState.fq(key);
+				keyState.SetKey(key);
 			}
 			result = key;
 		}
@@ -122,7 +122,7 @@ internal static partial class Fingerprint
 
 		internal KeyState()
 		{
-			fq(0L);
+			SetKey(0L);
 		}
 	}
 
@@ -151,7 +151,7 @@ internal static partial class Fingerprint
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static int ComputeChecksum()
 		{
-			return Arithmetic.Xor(GetTypeToken(typeof(ChecksumCalculator)), Arithmetic.Multiply(Arithmetic.Add(GetTypeToken(typeof(RuntimeHolder)), GetTypeToken(typeof(ModuleToken))), Arithmetic.Multiply(GetTypeToken(typeof(SeedHolder)) ^ ~unchecked(-~-(-~~-~-692563405)), RuntimeHolder.fy())));
+			return Arithmetic.Xor(GetTypeToken(typeof(ChecksumCalculator)), Arithmetic.Multiply(Arithmetic.Add(GetTypeToken(typeof(RuntimeHolder)), GetTypeToken(typeof(ModuleToken))), Arithmetic.Multiply(GetTypeToken(typeof(SeedHolder)) ^ ~unchecked(-~-(-~~-~-692563405)), RuntimeHolder.GetVersion())));
 		}
 	}
 }

@@ -2,12 +2,12 @@ internal static partial class Fingerprint
 {
 	private sealed partial class KeyState
 	{
-		internal long fq()
+		internal long GetKey()
 		{
 			return ((long)highPart << 32) | (uint)lowPart;
 		}
 
-		internal void fq(long value)
+		internal void SetKey(long value)
 		{
 			lowPart = (int)value;
 			highPart = (int)(value >> 32);
@@ -16,7 +16,7 @@ internal static partial class Fingerprint
 
 	private sealed partial class ModuleToken
 	{
-		internal static int fu()
+		internal static int GetToken()
 		{
 			return typeof(ModuleToken).Module.MetadataToken;
 		}
@@ -24,7 +24,7 @@ internal static partial class Fingerprint
 
 	private sealed partial class RuntimeHolder
 	{
-		internal static int fy()
+		internal static int GetVersion()
 		{
 			return System.Environment.Version.Major;
 		}
