@@ -118,7 +118,7 @@ internal static partial class StringDecoder
 			Monitor.Enter(table);
 			while (true)
 			{
-				text = table.fj(id);
+				text = table.Get(id);
 				if (text != null)
 				{
 					return text;
@@ -157,14 +157,14 @@ internal static partial class StringDecoder
 					}
 					state ^= (6502 | depth + 1);
 					reader = new ResourceStream(manifestResourceStream);
-					short sharedLength = (short)(reader.gr() ^ unchecked(-~-~~-(-~~20583)));
+					short sharedLength = (short)(reader.ReadInt16() ^ unchecked(-~-~~-(-~~20583)));
 					if (sharedLength == 0)
 					{
-						keyLength = (short)(reader.gr() ^ unchecked(-~~-(-~-~~-7099)));
+						keyLength = (short)(reader.ReadInt16() ^ unchecked(-~~-(-~-~~-7099)));
 					}
 					else
 					{
-						sharedKey = reader.gu((int)sharedLength);
+						sharedKey = reader.ReadBytes((int)sharedLength);
 					}
 					Assembly assembly = executingAssembly;
 					AssemblyName assemblyName;
@@ -210,7 +210,7 @@ internal static partial class StringDecoder
 					return new string(value);
 				}
 				offset = id ^ -1641248374 ^ key ^ 341817901;
-				reader.fm().Position = (long)offset;
+				reader.GetStream().Position = (long)offset;
 				if (sharedKey != null)
 				{
 					xorKey = sharedKey;
@@ -220,7 +220,7 @@ internal static partial class StringDecoder
 					short length;
 					if (keyLength == -1)
 					{
-						length = (short)(reader.gr() ^ 13621 ^ offset);
+						length = (short)(reader.ReadInt16() ^ 13621 ^ offset);
 					}
 					else
 					{
@@ -228,7 +228,7 @@ internal static partial class StringDecoder
 					}
 					if (length != 0)
 					{
-						xorKey = reader.gu((int)length);
+						xorKey = reader.ReadBytes((int)length);
 						for (int i = 0; i < xorKey.Length; i++)
 						{
 							xorKey[i] ^= (byte)(seed >> ((i & 3) << 3));
@@ -239,12 +239,12 @@ internal static partial class StringDecoder
 						xorKey = null;
 					}
 				}
-				header = reader.gs() ^ offset ^ ~unchecked(-~-(-~-~~-~1461319390)) ^ key;
+				header = reader.ReadInt32() ^ offset ^ ~unchecked(-~-(-~-~~-~1461319390)) ^ key;
 				if (header != -2)
 				{
 					break;
 				}
-				byte[] redirect = reader.gu(4);
+				byte[] redirect = reader.ReadBytes(4);
 				id = (-1461319392 ^ key);
 				id = ((int)redirect[2] | (int)redirect[3] << 16 | (int)redirect[0] << 8 | (int)redirect[1] << 24) ^ -id;
 			}
@@ -252,7 +252,7 @@ internal static partial class StringDecoder
 			bool isCompressed = (header & int.MinValue) != 0;
 			bool skipIntern = (header & 536870912) != 0;
 			header &= 268435455;
-			byte[] decrypted = Decryptor.XorDecrypt(xorKey, reader.gu(header));
+			byte[] decrypted = Decryptor.XorDecrypt(xorKey, reader.ReadBytes(header));
 			if (publicKeyToken != null != (state != 1607814))
 			{
 				for (int j = 0; j < header; j++)
@@ -297,10 +297,10 @@ internal static partial class StringDecoder
 			if (!skipIntern)
 			{
 				text = string.Intern(text);
-				table.fj(id, text);
-				if (table.fj() == 141)
+				table.Set(id, text);
+				if (table.GetCount() == 141)
 				{
-					reader.fn();
+					reader.Close();
 					reader = null;
 					publicKeyToken = null;
 					sharedKey = null;

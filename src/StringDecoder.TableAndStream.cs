@@ -4,7 +4,7 @@ internal static partial class StringDecoder
 {
 	internal sealed partial class StringTable
 	{
-		public string fj(int id)
+		public string Get(int id)
 		{
 			int mask = buckets.Length - 1;
 			for (int index = id & mask; buckets[index].key != null; index = (index + 1) & mask)
@@ -17,7 +17,7 @@ internal static partial class StringDecoder
 			return null;
 		}
 
-		public void fj(int id, string text)
+		public void Set(int id, string text)
 		{
 			int mask = buckets.Length - 1;
 			int index = id & mask;
@@ -33,7 +33,7 @@ internal static partial class StringDecoder
 			buckets[index].key = text;
 		}
 
-		public int fj()
+		public int GetCount()
 		{
 			return count;
 		}
@@ -41,31 +41,31 @@ internal static partial class StringDecoder
 
 	private sealed partial class ResourceStream
 	{
-		public short gr()
+		public short ReadInt16()
 		{
 			stream.Read(buffer, 0, 2);
 			return (short)(buffer[0] | buffer[1] << 8);
 		}
 
-		public int gs()
+		public int ReadInt32()
 		{
 			stream.Read(buffer, 0, 4);
 			return buffer[0] | buffer[1] << 8 | buffer[2] << 16 | buffer[3] << 24;
 		}
 
-		public byte[] gu(int length)
+		public byte[] ReadBytes(int length)
 		{
 			byte[] data = new byte[length];
 			stream.Read(data, 0, length);
 			return data;
 		}
 
-		public Stream fm()
+		public Stream GetStream()
 		{
 			return stream;
 		}
 
-		public void fn()
+		public void Close()
 		{
 			stream.Close();
 		}
