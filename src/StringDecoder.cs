@@ -36,11 +36,11 @@ internal static partial class StringDecoder
 		StackFrame frame = stackTrace.GetFrame(depth);
 		int value = unchecked(-~-~~-(-~-~~-129807292) ^ ~-~-(-~-~~-~-314203622));
 		MethodBase method = frame == null ? null : frame.GetMethod();
-		if (frame != (StackFrame)null)
+		if (frame != null)
 		{
 			value ^= unchecked(-~~-~-~-~-~-314179588);
 		}
-		Type type = (method == (MethodBase)null) ? null : method.DeclaringType;
+		Type type = (method == null) ? null : method.DeclaringType;
 		if (type == typeof(RuntimeMethodHandle))
 		{
 			value ^= 807 + depth;
@@ -81,12 +81,12 @@ internal static partial class StringDecoder
 			if ((bit <<= 1) == 256)
 			{
 				bit = 1;
-				flags = (int)source[offset++];
+				flags = source[offset++];
 			}
 			if ((flags & bit) != 0)
 			{
-				int count = (int)((source[offset] >> 2) + 3);
-				int distance = ((int)source[offset] << 8 | (int)source[offset + 1]) & 1023;
+				int count = (source[offset] >> 2) + 3;
+				int distance = (source[offset] << 8 | source[offset + 1]) & 1023;
 				offset += 2;
 				int from = position - distance;
 				if (from < 0)
@@ -134,10 +134,10 @@ internal static partial class StringDecoder
 					state ^= (6470 | depth);
 					depth--;
 					StackFrame frame = stackTrace.GetFrame(depth);
-					MethodBase method = (frame != (StackFrame)null) ? frame.GetMethod() : null;
+					MethodBase method = (frame != null) ? frame.GetMethod() : null;
 					state ^= (depth + 128);
-					Type type = (method == (MethodBase)null) ? null : method.DeclaringType;
-					if (frame == (StackFrame)null)
+					Type type = (method == null) ? null : method.DeclaringType;
+					if (frame == null)
 					{
 						state ^= 219315;
 					}
@@ -164,17 +164,16 @@ internal static partial class StringDecoder
 					}
 					else
 					{
-						sharedKey = reader.ReadBytes((int)sharedLength);
+						sharedKey = reader.ReadBytes(sharedLength);
 					}
-					Assembly assembly = executingAssembly;
 					AssemblyName assemblyName;
 					try
 					{
-						assemblyName = assembly.GetName();
+						assemblyName = executingAssembly.GetName();
 					}
 					catch
 					{
-						assemblyName = new AssemblyName(assembly.FullName);
+						assemblyName = new AssemblyName(executingAssembly.FullName);
 					}
 					publicKeyToken = assemblyName.GetPublicKeyToken();
 					if (publicKeyToken != null && publicKeyToken.Length == 0)
@@ -185,7 +184,7 @@ internal static partial class StringDecoder
 					key ^= 982812460;
 					entropy = 0;
 					long fingerprint = Fingerprint.ComputeKey();
-					key ^= (int)(uint)fingerprint;
+					key ^= (int)fingerprint;
 					key ^= 1482293543;
 					key ^= ~unchecked(-~-(-~~-~944316844));
 					seed = key;
@@ -201,16 +200,10 @@ internal static partial class StringDecoder
 				}
 				if (state == 43962)
 				{
-					char[] value = new char[]
-					{
-						'X',
-						'0',
-						'X'
-					};
-					return new string(value);
+					return "X0X";
 				}
 				offset = id ^ -1641248374 ^ key ^ 341817901;
-				reader.GetStream().Position = (long)offset;
+				reader.GetStream().Position = offset;
 				if (sharedKey != null)
 				{
 					xorKey = sharedKey;
@@ -228,7 +221,7 @@ internal static partial class StringDecoder
 					}
 					if (length != 0)
 					{
-						xorKey = reader.ReadBytes((int)length);
+						xorKey = reader.ReadBytes(length);
 						for (int i = 0; i < xorKey.Length; i++)
 						{
 							xorKey[i] ^= (byte)(seed >> ((i & 3) << 3));
@@ -246,7 +239,7 @@ internal static partial class StringDecoder
 				}
 				byte[] redirect = reader.ReadBytes(4);
 				id = (-1461319392 ^ key);
-				id = ((int)redirect[2] | (int)redirect[3] << 16 | (int)redirect[0] << 8 | (int)redirect[1] << 24) ^ -id;
+				id = (redirect[2] | redirect[3] << 16 | redirect[0] << 8 | redirect[1] << 24) ^ -id;
 			}
 			bool isAscii = (header & 1073741824) != 0;
 			bool isCompressed = (header & int.MinValue) != 0;
@@ -258,7 +251,7 @@ internal static partial class StringDecoder
 				for (int j = 0; j < header; j++)
 				{
 					byte b = publicKeyToken[j & 7];
-					b = (byte)((int)b << 3 | b >> 5);
+					b = (byte)(b << 3 | b >> 5);
 					decrypted[j] ^= b;
 				}
 			}
@@ -272,7 +265,7 @@ internal static partial class StringDecoder
 			}
 			else
 			{
-				plainLength = ((int)decrypted[2] | (int)decrypted[0] << 16 | (int)decrypted[3] << 8 | (int)decrypted[1] << 24);
+				plainLength = (decrypted[2] | decrypted[0] << 16 | decrypted[3] << 8 | decrypted[1] << 24);
 				plain = new byte[plainLength];
 				Decompress(decrypted, 4, plain);
 			}
