@@ -13,7 +13,7 @@ internal static partial class Fingerprint
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	internal static long ComputeKey()
 	{
-		if (!object.ReferenceEquals(Assembly.GetCallingAssembly(), typeof(Fingerprint).Assembly) || !Fingerprint.IsTrustedCaller())
+		if (!object.ReferenceEquals(Assembly.GetCallingAssembly(), typeof(Fingerprint).Assembly) || !IsTrustedCaller())
 		{
 			return 5038234971328056794L;
 		}
@@ -29,8 +29,7 @@ internal static partial class Fingerprint
 				AssemblyName assemblyName;
 				try
 				{
-					Assembly assembly = executingAssembly;
-					assemblyName = assembly.GetName();
+					assemblyName = executingAssembly.GetName();
 				}
 				catch
 				{
@@ -46,7 +45,7 @@ internal static partial class Fingerprint
 					list.AddRange(publicKeyToken);
 				}
 				list.AddRange(Encoding.Unicode.GetBytes(assemblyName.Name));
-				int typeToken = Fingerprint.GetTypeToken(typeof(Fingerprint));
+				int typeToken = GetTypeToken(typeof(Fingerprint));
 				int moduleToken = ModuleToken.GetToken();
 				list.Add((byte)(typeToken >> 24));
 				list.Add((byte)(moduleToken >> 16));
@@ -84,7 +83,7 @@ internal static partial class Fingerprint
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private static bool IsTrustedCaller()
 	{
-		return Fingerprint.CheckCaller();
+		return CheckCaller();
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -92,8 +91,8 @@ internal static partial class Fingerprint
 	{
 		StackTrace stackTrace = new StackTrace();
 		StackFrame frame = stackTrace.GetFrame(3);
-		MethodBase method = (frame != (StackFrame)null) ? frame.GetMethod() : null;
-		Type type = (method != (MethodBase)null) ? method.DeclaringType : null;
+		MethodBase method = (frame != null) ? frame.GetMethod() : null;
+		Type type = (method != null) ? method.DeclaringType : null;
 		if (object.ReferenceEquals(type, typeof(RuntimeMethodHandle)))
 		{
 			return false;
