@@ -9,26 +9,25 @@ public sealed class NetworkAdapter
 	{
 		try
 		{
-			long lPtr = Marshal.SizeOf(typeof(IP_ADAPTER_INFO));
-			System.IntPtr ptr = Marshal.AllocHGlobal(new System.IntPtr(lPtr));
+			long bufferLength = Marshal.SizeOf(typeof(IP_ADAPTER_INFO));
+			System.IntPtr ptr = Marshal.AllocHGlobal(new System.IntPtr(bufferLength));
 			try
 			{
-				var status = GetAdaptersInfo(ptr, ref lPtr);
+				var status = GetAdaptersInfo(ptr, ref bufferLength);
 				if (status == 111)
 				{
-					ptr = Marshal.ReAllocHGlobal(ptr, new System.IntPtr(lPtr));
-					status = GetAdaptersInfo(ptr, ref lPtr);
+					ptr = Marshal.ReAllocHGlobal(ptr, new System.IntPtr(bufferLength));
+					status = GetAdaptersInfo(ptr, ref bufferLength);
 				}
 				if (status == 0)
 				{
 					var current = ptr;
 					do
 					{
-						var adapter = (IP_ADAPTER_INFO)System.Runtime.InteropServices.Marshal.PtrToStructure(current, typeof(IP_ADAPTER_INFO));
+						var adapter = (IP_ADAPTER_INFO)Marshal.PtrToStructure(current, typeof(IP_ADAPTER_INFO));
 						var result = string.Empty;
-						if ((adapter.Type == 6U))
+						if (adapter.Type == 6U)
 						{
-							result = string.Empty;
 							for (var i = 0; i < (int)adapter.AddressLength; i++)
 							{
 								result += string.Format(StringDecoder.LoadString(838175099), adapter.Address[i]);
@@ -99,7 +98,7 @@ public sealed class NetworkAdapter
 	[StructLayout(LayoutKind.Sequential)]
 	public struct IP_ADDRESS_STRING
 	{
-		[MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 16)]
+		[MarshalAs(UnmanagedType.ByValTStr, SizeConst = 16)]
 		public string Address;
 	}
 }
