@@ -367,12 +367,12 @@ public sealed partial class MainForm : Form
 		textBox5.Text = SystemInfo.GetMacAddress();
 	}
 
-	private void trackBar1_ValueChanged(object sender, System.EventArgs e)
+	private void trackBar1_ValueChanged(object sender, EventArgs e)
 	{
 		label2.Text = trackBar1.Value.ToString();
 	}
 
-	private void trackBar2_ValueChanged(object sender, System.EventArgs e)
+	private void trackBar2_ValueChanged(object sender, EventArgs e)
 	{
 		label4.Text = trackBar2.Value.ToString();
 	}

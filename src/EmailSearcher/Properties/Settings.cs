@@ -12,8 +12,7 @@ namespace EmailSearcher.Properties
 		{
 			get
 			{
-				Settings settings = defaultInstance;
-				return settings;
+				return defaultInstance;
 			}
 		}
 	}
